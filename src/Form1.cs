@@ -175,7 +175,7 @@ namespace PC
 
             offset = FlipInt32(sOffset);
 
-            tPointer.Text = "$" + offset.ToString("X6");
+            tPointer.Text = "$" + offset.ToString("X8");
         }
 
         public void DoSNESLo()

@@ -68,12 +68,14 @@ namespace PC.Tests
             }
         }
 
-        [Fact]
-        public void GbaFlipsFourBytes()
+        [Theory]
+        [InlineData("$123456", "$56341208")]
+        [InlineData("$123400", "$00341208")]
+        public void GbaFlipsFourBytes(string offset, string pointer)
         {
             using (var form = new Form1())
             {
-                Assert.Equal("$56341208", Calculate(form, "rGN", "$123456"));
+                Assert.Equal(pointer, Calculate(form, "rGN", offset));
             }
         }
 
