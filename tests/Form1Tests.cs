@@ -69,42 +69,17 @@ namespace PC.Tests
         }
 
         [Theory]
-        [InlineData("$123456", "$56341208")]
-        [InlineData("$123400", "$00341208")]
-        public void GbaFlipsFourBytes(string offset, string pointer)
+        [InlineData("rGN", "$123456", "$56341208")]
+        [InlineData("rGN", "$123400", "$00341208")]
+        [InlineData("rSL", "$010200", "$0080")]
+        [InlineData("rSL", "$00A345", "$45A1")]
+        [InlineData("rSH", "$123456", "$5632D200")]
+        [InlineData("rN", "$001234", "$2412")]
+        public void SystemGivesPointer(string system, string offset, string pointer)
         {
             using (var form = new Form1())
             {
-                Assert.Equal(pointer, Calculate(form, "rGN", offset));
-            }
-        }
-
-        [Theory]
-        [InlineData("$010200", "$0080")]
-        [InlineData("$00A345", "$45A1")]
-        public void SnesLoRomDropsHeaderAndMapsIntoUpperHalf(string offset, string pointer)
-        {
-            using (var form = new Form1())
-            {
-                Assert.Equal(pointer, Calculate(form, "rSL", offset));
-            }
-        }
-
-        [Fact]
-        public void SnesHiRomAddsBankC0()
-        {
-            using (var form = new Form1())
-            {
-                Assert.Equal("$5632D200", Calculate(form, "rSH", "$123456"));
-            }
-        }
-
-        [Fact]
-        public void NesDropsHeader()
-        {
-            using (var form = new Form1())
-            {
-                Assert.Equal("$2412", Calculate(form, "rN", "$001234"));
+                Assert.Equal(pointer, Calculate(form, system, offset));
             }
         }
 
