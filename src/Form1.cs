@@ -249,8 +249,9 @@ namespace PC
 
         private void bCopy_Click(object sender, EventArgs e)
         {
-            // Copies the pointer without its "$".
-            System.Windows.Forms.Clipboard.SetText(tPointer.Text.Substring(1, tPointer.Text.Length - 1));
+            // Copies the pointer without its "$"; a box with nothing after the "$" has nothing to copy.
+            if (tPointer.Text.Length > 1)
+                System.Windows.Forms.Clipboard.SetText(tPointer.Text.Substring(1, tPointer.Text.Length - 1));
         }
 
         /// <summary>
