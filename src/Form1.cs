@@ -251,7 +251,7 @@ namespace PC
         {
             // Copies the pointer without its "$"; a box with nothing after the "$" has nothing to copy.
             if (tPointer.Text.Length > 1)
-                System.Windows.Forms.Clipboard.SetText(tPointer.Text.Substring(1, tPointer.Text.Length - 1));
+                Clipboard.SetText(tPointer.Text.Substring(1, tPointer.Text.Length - 1));
         }
 
         /// <summary>
